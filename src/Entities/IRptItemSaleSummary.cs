@@ -1,0 +1,9 @@
+using System;
+
+namespace VALNEVIK.Huxley.Report.API.Entities
+{
+    public interface IRptItemSaleSummary
+    {
+        DateTime? DueDate { get; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.Report.API.Entities.Inventory
+{
+    public interface IRptItemTransactions {}
+}

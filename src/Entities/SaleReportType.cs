@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.Report.API.Entities
+{
+    public enum SaleReportType
+    {
+        None
+    }
+}

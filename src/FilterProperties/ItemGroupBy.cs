@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.Report.API.FilterProperties
+{
+    public enum ItemGroupBy
+    {
+        None
+    }
+}

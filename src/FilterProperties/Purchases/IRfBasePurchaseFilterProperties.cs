@@ -1,0 +1,4 @@
+namespace VALNEVIK.Huxley.Report.API.FilterProperties.Purchases
+{
+    public interface IRfBasePurchaseFilterProperties : IRfFilterProperties {}
+}

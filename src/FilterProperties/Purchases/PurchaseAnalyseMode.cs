@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.Report.API.FilterProperties.Purchases
+{
+    public enum PurchaseAnalyseMode
+    {
+        None
+    }
+}

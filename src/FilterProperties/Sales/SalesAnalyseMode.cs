@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.Report.API.FilterProperties.Sales
+{
+    public enum SalesAnalyseMode
+    {
+        None
+    }
+}

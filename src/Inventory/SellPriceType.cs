@@ -1,0 +1,7 @@
+namespace VALNEVIK.Huxley.Report.API.Inventory
+{
+    public enum SellPriceType
+    {
+        None
+    }
+}
