@@ -16,7 +16,7 @@ var filter = new RfItemListSummaryFilterProperties { ItemsFilters = args[1].Spli
 filter.ItemFilterGroup.CustomListDesc1 = args[2];
 
 var factory = new ChannelFactory<IInventoryReportsService>(new BasicHttpBinding(), new EndpointAddress(args[0]));
-var channel = factory.CreateChannel();
+factory.CreateChannel();
 Console.WriteLine($"{args[0]} offers:");
 foreach (var operation in factory.Endpoint.Contract.Operations)
 {
@@ -29,6 +29,5 @@ using (var writer = XmlWriter.Create(Console.Out, new XmlWriterSettings { Indent
     new DataContractSerializer(filter.GetType()).WriteObject(writer, filter);
 }
 Console.WriteLine();
-((IClientChannel)channel).Abort();
 factory.Abort();
 return 0;
