@@ -20,8 +20,7 @@ namespace VALNEVIK.Huxley.Report.API.Entities
         string ReferenceForCard { get; }
 
         /// <summary>
-        /// A non-nullable id sits beside the card object below; the shown code does not tie the two
-        /// together.
+        /// A non-nullable id sits beside the card object below.
         /// </summary>
         int CardId { get; }
 

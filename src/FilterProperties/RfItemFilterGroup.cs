@@ -5,7 +5,7 @@ namespace VALNEVIK.Huxley.Report.API.FilterProperties
     {
         
         /// <summary>
-        /// Plain strings with no shown check; null or empty values pass through unchanged.
+        /// Plain strings with no check; null or empty values pass through unchanged.
         /// </summary>
         public string CustomListDesc1{ get; set; }
         

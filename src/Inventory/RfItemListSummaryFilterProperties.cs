@@ -16,8 +16,7 @@ namespace VALNEVIK.Huxley.Report.API.Inventory
         public ProductCode Product { get; set; }
 
         /// <summary>
-        /// A null or empty sequence is passed through unchanged; the shown code never reads it, so
-        /// it decides nothing about which items are kept.
+        /// A null or empty sequence is passed through unchanged.
         /// </summary>
         public IEnumerable<int> ItemsFilters { get; set; }
 
